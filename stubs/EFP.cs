@@ -33,7 +33,10 @@ namespace Syvetix.EFP
 
 	public class EFPCore : IDataProvider
 	{
-		public enum BuildResult { Built }
+		public enum BuildResult
+		{
+			Built
+		}
 
 		public string GetData(string name)
 		{
