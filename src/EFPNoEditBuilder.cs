@@ -14,7 +14,7 @@ namespace Syvetix.StandAloneFiler
 		{
 			// EditAndBuild offers no edit step; it delegates to Build, so both paths produce
 			// identical output through the standard builder.
-			return Build(eFiling, dataProvider, callback, outputDirectory); ;
+			return Build(eFiling, dataProvider, callback, outputDirectory);
 		}
 
 		public bool ClaimResponsibility(AtlasEFiling eFiling)
